@@ -357,7 +357,7 @@ namespace ChildMath
                 dt = initScoreTable();
             }
             DataRow dr = dt.NewRow();
-            dr["TestDate"] = DateTime.Now.ToLongDateString();
+            dr["TestDate"] = DateTime.Now;
             dr["Score"] = lblScore.Text;
             DateTime dtResult;
             // Before the clock has shown anything the label is empty. A one-second duration is
