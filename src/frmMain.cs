@@ -427,6 +427,7 @@ namespace ChildMath
 
                     var frmchart = new frmChart(nudDigi.Value, allscores, avgRes);
                     frmchart.ShowDialog();
+                    frmchart.Dispose();
                 }
             }
         }
@@ -487,6 +488,7 @@ namespace ChildMath
         {
             AboutBox1 frm = new AboutBox1();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         protected override void Dispose(bool disposing)
