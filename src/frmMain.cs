@@ -129,10 +129,10 @@ namespace ChildMath
 
         private int[] getNums(out string s)
         {
-            int numOfDigi = 2;
+            int numOfOperands = 2;
             s = "";
-            int[] result = new int[numOfDigi];
-            for (int i = 0; i < numOfDigi; i++)
+            int[] result = new int[numOfOperands];
+            for (int i = 0; i < numOfOperands; i++)
             {
                 // Random.Next excludes its upper bound, so each operand runs from 1 to maxValue -
                 // 1. With one digit that is 1..9, giving 81 distinct pairs, which is enough for
@@ -331,7 +331,7 @@ namespace ChildMath
 
         private void UpdateScoreRecord()
         {
-            bool result = false;
+            bool fileRead = false;
             DataSet ds = new DataSet();
             DataTable dt;
 
@@ -345,7 +345,7 @@ namespace ChildMath
                 if (ds.Tables.Count > 0)
                 {
                     dt = ds.Tables[0];
-                    result = true;
+                    fileRead = true;
                 }
                 else
                 {
@@ -378,7 +378,7 @@ namespace ChildMath
             dt.Rows.Add(dr);
             // When the file was read, dt already belongs to ds. Only a fresh table needs a new
             // DataSet around it.
-            if (!result)
+            if (!fileRead)
             {
                 ds = new DataSet();
                 ds.Tables.Add(dt);
