@@ -213,8 +213,7 @@ namespace ChildMath
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            var dtNow = DateTime.Now;
-            var dt = dtNow.Subtract(dtStart);
+            var dt = DateTime.Now.Subtract(dtStart);
             if (dt.Seconds > 0)
             {
                 lblDuration.Text = DateTime.Now.Subtract(dtStart).ToString(@"hh\:mm\:ss");
@@ -313,7 +312,7 @@ namespace ChildMath
 
         private void dgvTable_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            if (dgvTable.Rows[e.RowIndex].IsNewRow == true)
+            if (dgvTable.Rows[e.RowIndex].IsNewRow)
             {
                 return;
             }
@@ -437,7 +436,7 @@ namespace ChildMath
             // Only the current digit setting is charted. The newest 20 results come first.
             var query = (from myrow in dtScore.AsEnumerable()
                          where myrow.Field<string>("Operator") == ((oprChar)opr).ToString()
-                         && (decimal)myrow.Field<int>("Digi") == nudDigi.Value
+                         && myrow.Field<int>("Digi") == nudDigi.Value
                          orderby myrow.Field<DateTime>("TestDate") descending
                          select myrow).Take(20);
 
@@ -470,9 +469,8 @@ namespace ChildMath
         {
             string chartTitle = "Average Score: ";
 
-            var allScores = dtScore.AsEnumerable();
-            var query = from score in allScores
-                        where (decimal)score.Field<int>("Digi") == nudDigi.Value
+            var query = from score in dtScore.AsEnumerable()
+                        where score.Field<int>("Digi") == nudDigi.Value
                         group score by score.Field<string>("Operator") into g
                         select new { oper = g.Key, times = g.Count(), avgScore = g.Average(score => score.Field<decimal>("Score")) };
             foreach (var res in query)
