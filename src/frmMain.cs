@@ -216,7 +216,7 @@ namespace ChildMath
             var dt = DateTime.Now.Subtract(dtStart);
             if (dt.Seconds > 0)
             {
-                lblDuration.Text = DateTime.Now.Subtract(dtStart).ToString(@"hh\:mm\:ss");
+                lblDuration.Text = dt.ToString(@"hh\:mm\:ss");
             }
         }
 
